@@ -1,11 +1,20 @@
 using System;
 using System.Collections.Generic;
+using System.Net.NetworkInformation;
 using System.Text;
 
 using Newtonsoft.Json.Linq;
+using Serilog.Events;
 
 namespace DraroRen
 {
+	/// <summary>
+	/// The control system's console: text is read from it and written to it.
+	/// </summary>
+	public interface IBasicConsole : IReader, IWriter
+	{
+	}
+
 	/// <summary>
 	/// Disposable, so whoever owns the instance must dispose of it.
 	/// </summary>
@@ -159,5 +168,26 @@ namespace DraroRen
 		System.IFormatProvider FormatProvider { get; }
 		void Close();
 		void Flush();
+	}
+
+	/// <summary>
+	/// Inheriting IIPAddressInformation brings in Address, IsDnsEligible and IsTransient.
+	/// Implementations must provide equality against both this type and IIPAddressInformation.
+	/// </summary>
+	public interface IUnicastIPAddressInformation : IEquatable<IUnicastIPAddressInformation>, IIPAddressInformation
+	{
+		long AddressPreferredLifetime { get; }
+		long AddressValidLifetime { get; }
+		long DhcpLeaseLifetime { get; }
+		IIPAddress IPv4Mask { get; }
+	}
+
+	/// <summary>
+	/// Write side of a text stream, such as the console.
+	/// </summary>
+	public interface IWriter
+	{
+		void Write(string value);
+		void WriteLine(string value);
 	}
 }

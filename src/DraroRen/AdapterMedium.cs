@@ -1,0 +1,11 @@
+namespace DraroRen
+{
+    /// <summary>
+    /// The medium a network adapter connects over.
+    /// </summary>
+    public enum AdapterMedium
+    {
+        Wired,
+        Wireless
+    }
+}
