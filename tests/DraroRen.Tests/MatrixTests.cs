@@ -54,7 +54,6 @@ namespace DraroRen.Tests
             var matrixTypes = Enum.GetValues(typeof(MatrixType)).Cast<MatrixType>();
 
             Assert.Equal(matrixTypes.Select(t => (t.ToString(), (int)t)), routeTypes.Select(t => (t.ToString(), (int)t)));
-            Assert.All(routeTypes, t => Assert.Equal(t.ToString(), ((MatrixType)t).ToString()));
         }
 
         [Fact]
