@@ -4,7 +4,7 @@ namespace System
     /// Console colour values for a framework without System.ConsoleColor. The order sets the
     /// numeric values, 0 (Black) to 15 (White).
     /// </summary>
-    public enum ConsoleColor
+    internal enum ConsoleColor
     {
       /// <summary>Black.</summary>
       Black,

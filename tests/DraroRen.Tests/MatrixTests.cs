@@ -31,6 +31,35 @@ namespace DraroRen.Tests
             public int CompareTo(IMatrixSource other) => SourceNumber.CompareTo(other.SourceNumber);
         }
 
+        private class Destination : IMatrixDestination
+        {
+            public event EventHandler<BoolEventArgs> OnVideoDetected { add { } remove { } }
+            public event EventHandler<BoolEventArgs> OnSyncDetected { add { } remove { } }
+            public event EventHandler<VideoResolutionEventArgs> OnVideoResolutionChange { add { } remove { } }
+            public event EventHandler<BoolEventArgs> OnHdcpDisabled { add { } remove { } }
+            public event EventHandler<BoolEventArgs> OnHdcpAuthenticated { add { } remove { } }
+            public IMatrixSource CurrentSourceRouted { get; set; }
+            public bool HdcpAuthenticated { get; set; }
+            public bool DisabledByHdcp { get; set; }
+            public IMatrixSource SourceToRestoreTo { get; set; }
+            public string Key { get; set; }
+            public int DestinationNumber { get; set; }
+            public string PhysicalName { get; set; }
+            public bool RouteFeedbackWhenSuspended { get; set; }
+            public ushort SinkHorizontalResolution { get; set; }
+            public ushort SinkVerticalResolution { get; set; }
+            public bool Suspended { get; set; }
+            public string SuspendFeedKey { get; set; }
+            public bool UsesSuspendFeed { get; set; }
+            public string VirtualName { get; set; }
+            public bool VideoDetected { get; set; }
+            public bool SyncDetected { get; set; }
+            public void Restore() { }
+            public void Suspend(IMatrixSource sourceToSuspendTo, IMatrixSource sourceToRestoreTo) { }
+            public bool Equals(IMatrixDestination other) => other != null && other.Key == Key;
+            public int CompareTo(IMatrixDestination other) => DestinationNumber.CompareTo(other.DestinationNumber);
+        }
+
         [Fact]
         public void SourceConfigurationUsesTheInterfaceJsonNames()
         {
@@ -45,6 +74,19 @@ namespace DraroRen.Tests
             Assert.Equal("Blu-ray", (string)json["virtualName"]);
             Assert.Equal(new object[] { "bluray", 3, "HDMI 3", "Blu-ray" },
                 new object[] { back.Key, back.SourceNumber, back.PhysicalName, back.VirtualName });
+        }
+
+        [Fact]
+        public void DestinationConfigurationUsesTheInterfaceJsonNames()
+        {
+            IMatrixDestination destination = new Destination { Key = "projector", DestinationNumber = 2, PhysicalName = "HDMI Out 2",
+                VirtualName = "Projector", SuspendFeedKey = "logo", UsesSuspendFeed = true };
+
+            var json = JObject.Parse(JsonConvert.SerializeObject(destination));
+
+            Assert.Equal(new object[] { "projector", 2, "HDMI Out 2", "Projector", "logo", true },
+                new object[] { (string)json["key"], (int)json["number"], (string)json["physicalName"], (string)json["virtualName"],
+                    (string)json["suspendFeedKey"], (bool)json["usesSuspendFeed"] });
         }
 
         [Fact]

@@ -6,7 +6,7 @@ namespace JetBrains.Annotations
     /// Bit flags for how a method touches a collection.
     /// </summary>
     [Flags]
-    public enum CollectionAccessType
+    internal enum CollectionAccessType
     {
       /// <summary>Method does not use or modify content of the collection.</summary>
       None = 0,

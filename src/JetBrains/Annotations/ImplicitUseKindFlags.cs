@@ -4,7 +4,7 @@ namespace JetBrains.Annotations
 {
     /// <summary>Specify the details of implicitly used symbol when it is marked with <see cref="ImplicitUseTargetFlags" />.</summary>
     [Flags]
-    public enum ImplicitUseKindFlags
+    internal enum ImplicitUseKindFlags
     {
       /// <summary>
       /// Default is 1|2|4 = 7, that is Access, Assign and fixed-signature instantiation.

@@ -4,7 +4,7 @@ namespace JetBrains.Annotations
 {
     /// <summary>Specify what is considered to be used implicitly when marked with <see cref="ImplicitUseKindFlags" /> or <see cref="ImplicitUseKindFlags" />.</summary>
     [Flags]
-    public enum ImplicitUseTargetFlags
+    internal enum ImplicitUseTargetFlags
     {
       /// <summary>
       /// Default is Itself (1). WithMembers is 1|2 = 3.

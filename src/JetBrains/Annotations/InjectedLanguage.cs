@@ -3,7 +3,7 @@ namespace JetBrains.Annotations
     /// <summary>
     /// Specify the injected language
     /// </summary>
-    public enum InjectedLanguage
+    internal enum InjectedLanguage
     {
       /// <summary>Specify CSS</summary>
       CSS,

@@ -105,6 +105,7 @@ namespace DraroRen.Devices.Matrices
 		/// <summary>
 		/// Gets the set destination name
 		/// </summary>
+		[JsonProperty("virtualName")]
 		string VirtualName { get; set; }
 
         /// <summary>

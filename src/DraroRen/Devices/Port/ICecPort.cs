@@ -29,7 +29,7 @@ namespace DraroRen.Devices.Port
         string CecPhysicalAddress { get; }
 
         /// <summary>
-        /// Returns the Logical Address of the CEC port. Logical addresses are determined during discovery. 0x0F = Unregistered, 0x0E = Specific Use, 0x0D = Broadcast, and any other value less than 0x0D is the logical address of a device such as 0x00 for the TV and 0x04 for a Playback Device 1.
+        /// Returns the Logical Address of the CEC port. Logical addresses are determined during discovery. 0x0F = Unregistered (and Broadcast as a destination), 0x0E = Specific Use, and any other value less than 0x0E is the logical address of a device such as 0x00 for the TV and 0x04 for a Playback Device 1.
         /// </summary>
         int CecLogicalAddress { get; }
     }
