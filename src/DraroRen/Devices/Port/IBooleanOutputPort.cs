@@ -39,7 +39,7 @@ namespace DraroRen.Devices.Port
         ///     IBooleanOutputPort output;
         ///     output.SetHigh();
         ///     output.InvertedPulse();
-        ///     if(output.State)
+        ///     if(!output.State)
         ///        Console.WriteLine("Goes back to high automatically");
         ///     </code>
         /// </example>
@@ -80,7 +80,7 @@ namespace DraroRen.Devices.Port
         ///     IBooleanOutputPort output;
         ///     output.SetHigh();
         ///     output.InvertedPulse(TimeSpan.FromMilliseconds(400));
-        ///     if(output.State)
+        ///     if(!output.State)
         ///        Console.WriteLine("Goes back to high automatically");
         ///     </code>
         /// </example>
